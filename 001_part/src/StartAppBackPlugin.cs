@@ -1,0 +1,20 @@
+using UnityEngine;
+ 
+public class StartAppBackPlugin : MonoBehaviour {
+    void Start () {
+		StartApp.StartAppWrapper.loadAd();
+    }
+     
+    void Update() {
+		if (Input.GetKeyUp(KeyCode.Escape)) {
+			// The app quits only when onBackPressed returns false.
+			if (!StartApp.StartAppWrapper.onBackPressed(gameObject.name)) {
+				exit();
+			}
+		}
+    }
+	
+	void exit() {
+		Application.Quit();
+	}
+}
