@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System;
 using System.Linq;
 
+[RequireComponent(typeof(AudioSource))]
 public class Practice_Script : MonoBehaviour {
 	
 	Texture BG;
@@ -216,14 +217,14 @@ public class Practice_Script : MonoBehaviour {
 			}
 			GUI.DrawTexture(new Rect(Screen.width * 0f,global_button_pos_y,Screen.width/4,Screen.width/7), stop);
 			
-			// GetComponent<AudioSource>() needs an AudioSource on this object, or this check
-			// throws.
+			// RequireComponent gives this object the AudioSource that GetComponent<AudioSource>()
+			// reads here.
 			if ( GUI.Button(new Rect(Screen.width/4 + Screen.width/16,global_button_pos_y,Screen.width/8,Screen.width/7),"q") && !GetComponent<AudioSource>().isPlaying){
 				try {
 					TTSManager.SetSpeechRate(_speechRate);
 					// The prefix increment gives every utterance a new id (speech_1, speech_2,
 					// ...) for the OnSpeechCompleted callback.
-					TTSManager.Speak(en_sentences[current_correct_phrase], false, TTSManager.STREAM.STREAM_MUSIC, 1.0f, 0f, this.transform.name, "OnSpeechCompleted", "speech_" + (_speechId += 1));
+					TTSManager.Speak(en_sentences[current_correct_phrase], false, TTSManager.STREAM.MUSIC, 1.0f, 0f, this.transform.name, "OnSpeechCompleted", "speech_" + (_speechId += 1));
 				} catch (Exception) {
 				}
 			}
@@ -232,7 +233,7 @@ public class Practice_Script : MonoBehaviour {
 			if ( GUI.Button(new Rect(Screen.width/2 + Screen.width/16, global_button_pos_y,Screen.width/8,Screen.width/7),"a") && !GetComponent<AudioSource>().isPlaying){
 				try {
 					TTSManager.SetSpeechRate(_speechRate);
-					TTSManager.Speak(lang2_sentences[current_correct_phrase], false, TTSManager.STREAM.STREAM_MUSIC, 1.0f, 0f, this.transform.name, "OnSpeechCompleted", "speech_" + (_speechId += 1));
+					TTSManager.Speak(lang2_sentences[current_correct_phrase], false, TTSManager.STREAM.MUSIC, 1.0f, 0f, this.transform.name, "OnSpeechCompleted", "speech_" + (_speechId += 1));
 				} catch (Exception) {
 				}
 			}
