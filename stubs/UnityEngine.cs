@@ -108,14 +108,12 @@ namespace UnityEngine {
 
 	public class Transform : Component {}
 
-	public class Behaviour : Component {}
-
-	public class MonoBehaviour : Behaviour {}
+	public class MonoBehaviour : Component {}
 
 	/// <summary>
 	/// Nothing plays audio here.
 	/// </summary>
-	public class AudioSource : Behaviour {
+	public class AudioSource : Component {
 		public bool isPlaying => false;
 	}
 
@@ -154,9 +152,9 @@ namespace UnityEngine {
 			foreach (string file in Directory.GetFiles(folder, Path.GetFileName(full) + ".*")) {
 				switch (Path.GetExtension(file)) {
 				case ".txt":
-					return new TextAsset(File.ReadAllText(file)) { name = path };
+					return new TextAsset(File.ReadAllText(file));
 				case ".png":
-					return new Texture { name = path };
+					return new Texture();
 				}
 			}
 			return null;
