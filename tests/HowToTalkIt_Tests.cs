@@ -69,10 +69,12 @@ public class HowToTalkIt_Tests : Screen_Runs {
 	}
 
 	[Fact]
-	public void offline_shows_the_notice_and_online_brings_the_prompt_back() {
-		string[] frame = frames(run(script, "SPEAK FLUENTLY", "offline", "online"));
+	public void offline_shows_the_notice_speaks_nothing_and_online_brings_the_prompt_back() {
+		string output = run(script, "SPEAK FLUENTLY", "offline", "VOCABULARY", "SENTENCES", "online");
+		string[] frame = frames(output);
 		Assert.Contains(notice, frame[2]);
-		Assert.Contains(prompt, frame[3]);
+		Assert.DoesNotContain("TTS: speak", output);
+		Assert.Contains(prompt, frame[5]);
 	}
 
 	[Fact]

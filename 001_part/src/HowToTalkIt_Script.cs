@@ -262,7 +262,7 @@ public class HowToTalkIt_Script : MonoBehaviour {
 			if (Screen.height > 1700) {
 				GUI.skin.button.fontSize += 10;
 			}
-			// Net button sizes in the menu: 20 below 1100, 20 from 1100 to 1700, 30 above 1700.
+			// Net button sizes in the menu: 10 below 1100, 20 from 1100 to 1700, 30 above 1700.
 			GUI.skin.button.fontSize -= 15;
 			
 			
@@ -327,8 +327,8 @@ public class HowToTalkIt_Script : MonoBehaviour {
 				Screen.width-2*Screen.width/20,Screen.height/32), speech_rate);
 			GUI.skin.horizontalScrollbar.fixedHeight = Screen.height/32;
 			GUI.skin.horizontalScrollbarThumb.fixedHeight = Screen.height/35;
-			// The scrollbar's usable value range is 0.05 to 0.4 because the thumb covers 0.6 of
-			// the 0.05..1.0 range; with the initial 1.0 the thumb sits at the right end.
+			// The thumb is 0.05 wide on a range from 0.6 (left, slow) to 1.0 (right, normal); with
+			// the initial 1.0 the thumb sits at the right end.
 			_speechRate = GUI.HorizontalScrollbar(new Rect(Screen.width/20
 				,Screen.height/5+Screen.height*3/8-Screen.height/16+Screen.height/64,
 				Screen.width-2*Screen.width/20,Screen.height/32), _speechRate, 0.05f, 0.6f, 1.0f);
@@ -346,12 +346,12 @@ public class HowToTalkIt_Script : MonoBehaviour {
 			                        global_button_pos_y-Screen.width*2/7-Screen.width/20,
 			                        Screen.width/2,Screen.width/7),
 			               "VOCABULARY")) {
-				// Offline, the random pick is skipped but Start_Speaking still runs, so the
-				// connection notice itself is queued for speech.
+				// Offline, neither the random pick nor the speech runs, so the connection notice
+				// is never spoken.
 				if (input_sentence != need_connect_sentence) {
 					random_voca();
+					Start_Speaking();
 				}
-				Start_Speaking();
 			}
 			GUI.DrawTexture(new Rect(0,
 			                         global_button_pos_y-Screen.width*2/7-Screen.width/20,
@@ -364,8 +364,8 @@ public class HowToTalkIt_Script : MonoBehaviour {
 			               "SENTENCES")) {
 				if (input_sentence != need_connect_sentence) {
 					random_phrase();
+					Start_Speaking();
 				}
-				Start_Speaking();
 			}
 			GUI.DrawTexture(new Rect(Screen.width/2,
 			                         global_button_pos_y-Screen.width*2/7-Screen.width/20,
@@ -500,8 +500,8 @@ public class HowToTalkIt_Script : MonoBehaviour {
 	void Start_Speaking () {
 		 
 		try {
-			// The rate comes from the state 1 scrollbar, which keeps it between 0.05 and 1.0
-			// (thumb width 0.6 on that range), matching the help text's "left = slow, right =
+			// The rate comes from the state 1 scrollbar, which keeps it between 0.6 and 1.0
+			// (thumb width 0.05 on that range), matching the help text's "left = slow, right =
 			// normal".
 			TTSManager.SetSpeechRate(_speechRate);
 			// Every queued item gets a fresh id from _speechId, e.g. three readings use speech_1
