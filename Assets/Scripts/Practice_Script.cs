@@ -404,18 +404,18 @@ public class Practice_Script : MonoBehaviour {
 	}
 	
 	private void OnTTSInit (string message) {
-		// The message must be an integer string, or int.Parse throws. 0 lists the available
-		// locales, -1 flags an error, and other values are ignored.
+		// The message must be an integer string, or int.Parse throws. SUCCESS lists the available
+		// locales, ERROR flags an error, and other values are ignored.
 		int result = int.Parse (message);
 		switch (result) {
-			case 0:
+			case TTSManager.SUCCESS:
 				List < TTSManager.Locale > locales = TTSManager.GetAvailableLanguages ();
 				_localeStrings = new string[locales.Count];
 				for (int i = 0; i < _localeStrings.Length; i++) {
 					_localeStrings[i] = locales[i].Name;
 				}
 				break;
-			case -1:
+			case TTSManager.ERROR:
 				_initializeError = true;
 				break;
 			}
