@@ -256,7 +256,7 @@ public class Practice_Script : MonoBehaviour {
 		state = 1;
 		try {
 			if (TTSManager.IsLanguageAvailable(new TTSManager.Locale ("English", "en"))) {
-				bool success = TTSManager.SetLanguage(new TTSManager.Locale ("English", "en"));
+				TTSManager.SetLanguage(new TTSManager.Locale ("English", "en"));
 			}
 		} catch (Exception) {
 		}
@@ -347,7 +347,6 @@ public class Practice_Script : MonoBehaviour {
 		// Clips load only when the array holds exactly the expected count, named by index:
 		// "Test_Audio/0" up to "Test_Audio/34".
 		if (strings.Length == total_phrases) {
-			phrases = new string[total_phrases];
 			phrases = strings;
 			
 			audios = new AudioClip[total_phrases];
@@ -393,7 +392,6 @@ public class Practice_Script : MonoBehaviour {
 		// Same rule for the long set: 31 entries, clips "Test_Audio_Long/0" to
 		// "Test_Audio_Long/30".
 		if (strings.Length == total_phrases_long) {
-			phrases = new string[total_phrases_long];
 			phrases = strings;
 			
 			audios = new AudioClip[total_phrases_long];
