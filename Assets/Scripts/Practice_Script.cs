@@ -70,7 +70,7 @@ public class Practice_Script : MonoBehaviour {
 		
 		if (state == 0) {
 			GUI.skin = Normal_Skin;			
-			int tmp_scrollbarWidth = 35 * Screen.width / 480;
+			int scroll_bar_width = 35 * Screen.width / 480;
 			string tip = 
 "ATTENTION" +
 "\n\nUnderstanding COMPLETE SENTENCES is the only way to master English." +
@@ -102,10 +102,10 @@ public class Practice_Script : MonoBehaviour {
 			GUI.skin.box.normal.textColor = Color.white;
 			GUI.skin.box.fontStyle = FontStyle.Normal;
 			GUI.skin.box.alignment = TextAnchor.MiddleCenter;			
-			GUI.skin.verticalScrollbar.fixedWidth = tmp_scrollbarWidth;
-			GUI.skin.verticalScrollbarThumb.fixedWidth = tmp_scrollbarWidth;
+			GUI.skin.verticalScrollbar.fixedWidth = scroll_bar_width;
+			GUI.skin.verticalScrollbarThumb.fixedWidth = scroll_bar_width;
 			
-			GUILayout.BeginArea (new Rect(0 + Screen.width/20, Screen.height/4, Screen.width - 2*Screen.width/20, Screen.height/2 - Screen.height/8));
+			GUILayout.BeginArea (new Rect(Screen.width/20, Screen.height/4, Screen.width - 2*Screen.width/20, Screen.height/2 - Screen.height/8));
 			scrollPosition = GUILayout.BeginScrollView(scrollPosition, false, false, GUILayout.Width(Screen.width - 2*Screen.width/20-4), GUILayout.Height(Screen.height/2 - Screen.height/8));
 			// Box font example: height 1000 gives 25, 1800 gives 45, 2400 gives 55.
 			GUI.skin.box.fontSize = 35;
@@ -186,7 +186,7 @@ public class Practice_Script : MonoBehaviour {
 			GUI.skin.box.normal.textColor = Color.white;
 			GUI.skin.box.fontStyle = FontStyle.Normal;
 			GUI.skin.box.alignment = TextAnchor.MiddleCenter;
-			GUI.Box(new Rect(Screen.width/20,+ Screen.height/4, Screen.width - 2*Screen.width/20, Screen.height/4 - Screen.height/40), en_sentences[current_correct_phrase]);
+			GUI.Box(new Rect(Screen.width/20, Screen.height/4, Screen.width - 2*Screen.width/20, Screen.height/4 - Screen.height/40), en_sentences[current_correct_phrase]);
 			GUI.Box(new Rect(Screen.width/20,Screen.height/2, Screen.width - 2*Screen.width/20, Screen.height/4 - Screen.height/40), lang2_sentences[current_correct_phrase]);
 		
 			
@@ -212,10 +212,10 @@ public class Practice_Script : MonoBehaviour {
 			
 			//*	Draw Buttons  */
 			GUI.skin.button.fontSize = GUI.skin.button.fontSize - 15;
-			if ( GUI.Button(new Rect(Screen.width * 0f,global_button_pos_y,Screen.width/4,Screen.width/7),"STOP")){
+			if ( GUI.Button(new Rect(0,global_button_pos_y,Screen.width/4,Screen.width/7),"STOP")){
 				Application.LoadLevel("Monetization");
 			}
-			GUI.DrawTexture(new Rect(Screen.width * 0f,global_button_pos_y,Screen.width/4,Screen.width/7), stop);
+			GUI.DrawTexture(new Rect(0,global_button_pos_y,Screen.width/4,Screen.width/7), stop);
 			
 			// RequireComponent gives this object the AudioSource that GetComponent<AudioSource>()
 			// reads here.
